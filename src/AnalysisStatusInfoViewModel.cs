@@ -1,5 +1,5 @@
 using Zensaro.AnalysisApplication.Infrastructure;
-using Microsoft.Practices.Unity;
+using Unity;
 using System.Collections.ObjectModel;
 
 namespace Zensaro.AnalysisApplication.AnalysisStatusInfo

@@ -1,0 +1,9 @@
+using System.Collections.ObjectModel;
+
+namespace Zensaro.AnalysisApplication.Infrastructure
+{
+    public interface IAnalysisInfoCollections
+    {
+        ObservableCollection<string> GetAllStatusInfo();
+    }
+}

@@ -1,0 +1,6 @@
+namespace Zensaro.AnalysisApplication.Infrastructure
+{
+    public abstract class ViewModelBase
+    {
+    }
+}
