@@ -29,11 +29,11 @@ namespace Zensaro.AnalysisApplication.AnalysisStatusInfo
         }
 
         /// <summary>
-        /// The finalizer only traces; its message names OptionsModule, not this module.
+        /// The finalizer only traces that it is called.
         /// </summary>
         ~AnalysisStatusInfoModule()
         {
-            Trace.WriteLine("===> OptionsModule finalizer called");
+            Trace.WriteLine("===> AnalysisStatusInfoModule finalizer called");
         }
         #endregion
 

@@ -12,11 +12,11 @@ namespace Zensaro.AnalysisApplication.AnalysisStatusInfo
         public AnalysisStatusInfoViewModel(IUnityContainer container)
         {
             this.View = new AnalysisStatusInfoView();
-            this.View.DataContext = this;
 
             // The collection comes from the shared service, so the panel shows the same status
             // list other modules update.
             StatusCollection = container.Resolve<IAnalysisInfoCollections>().GetAllStatusInfo();
+            this.View.DataContext = this;
         }
 
         public ObservableCollection<string> StatusCollection
