@@ -77,7 +77,7 @@ namespace Zensaro.AnalysisApplication.AnalysisStatusInfo
         }
         #endregion
 
-        #region priate filed
+        #region private fields
         private readonly IUnityContainer container;
         private readonly IRegionManager regionManager;
         private readonly IEventAggregator eventAggregator;       
